@@ -1,0 +1,23 @@
+using UnityEngine;
+
+[System.Serializable]
+public partial class Shoot : MonoBehaviour {
+	/// <summary>
+	/// Default launch force; the inspector value replaces it on scene load.
+	/// </summary>
+	public Shoot(){
+		shootForce = 20;
+	}
+	
+	public virtual void Update () {
+		if(Input.GetButtonDown("Fire1"))
+		{
+			shootaudio.audio.Play();
+			Transform newBullet = null;
+			newBullet = (Transform)Instantiate(projectile, transform.position, transform.rotation);
+			// Force uses the spawned bullet's own forward, copied from the shooter's rotation.
+			newBullet.rigidbody.AddForce(newBullet.transform.forward * shootForce);
+		}
+	}
+	public virtual void Main () {}
+}

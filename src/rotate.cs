@@ -1,0 +1,16 @@
+using UnityEngine;
+
+[System.Serializable]
+public class rotate : MonoBehaviour {
+	public rotate(){}
+	
+	public virtual void Update () {
+		var screenPos = Camera.main.WorldToScreenPoint(transform.position);
+		var dir = Input.mousePosition - screenPos;
+		// Screen angle from the object to the pointer, counterclockwise from +x.
+		var angle = Mathf.Atan2(dir.y, dir.x) * Mathf.Rad2Deg;
+        	// Turning about the down axis maps that screen angle onto the ground plane.
+        	transform.rotation = Quaternion.AngleAxis(angle, Vector3.down);
+	}
+	public virtual void Main () {}
+}
