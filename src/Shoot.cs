@@ -2,6 +2,8 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class Shoot : MonoBehaviour {
+	public Transform projectile, shootaudio;
+	public float shootForce;
 	/// <summary>
 	/// Default launch force; the inspector value replaces it on scene load.
 	/// </summary>

@@ -2,6 +2,8 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class instantiate : MonoBehaviour {
+	public Transform Enemy, SpawnPoint;
+	public float shootForce;
 	public instantiate(){
 		shootForce = 20;
 	}
