@@ -4,11 +4,12 @@
 using UnityEngine;
 
 var player = new rotate();
-dynamic[] scripts = { player };
+dynamic[] scripts = { player, new Shoot { transform = player.transform, shootaudio = player.transform } };
 foreach (var script in scripts) script.Main();
 foreach (var arg in args) {
 	var point = arg.Split(',');
 	if (point.Length == 2) Input.mousePosition = new(float.Parse(point[0]), float.Parse(point[1]), 0);
+	Input.button = arg;
 	foreach (var script in scripts) script.Update();
 	Console.WriteLine("facing " + player.transform.forward);
 }

@@ -30,11 +30,11 @@ public class Camera {
 }
 
 public class AudioSource {
-	public void Play() {}
+	public void Play() => Console.WriteLine("sound");
 }
 
 public class Rigidbody {
-	public void AddForce(Vector3 force) {}
+	public void AddForce(Vector3 force) => Console.WriteLine("pushed " + force);
 }
 
 public class Transform {
@@ -49,6 +49,7 @@ public class Transform {
 public class MonoBehaviour {
 	public Transform transform = new();
 	public static Transform Instantiate(Transform original, Vector3 position, Quaternion rotation) {
+		Console.WriteLine("spawned at " + position);
 		return new() { position = position, rotation = rotation };
 	}
 	public void InvokeRepeating(string methodName, float time, float repeatRate) {}
