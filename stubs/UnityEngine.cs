@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: only what the scripts and Play.cs use; the ground is seen from above.
+// Stand-in for Unity: only what the scripts and Play.cs use.
 namespace UnityEngine;
 
 public record struct Vector3(float x, float y, float z) {
@@ -48,9 +48,14 @@ public class Transform {
 
 public class MonoBehaviour {
 	public Transform transform = new();
+	public Action<float> invoke;
 	public static Transform Instantiate(Transform original, Vector3 position, Quaternion rotation) {
 		Console.WriteLine("spawned at " + position);
 		return new() { position = position, rotation = rotation };
 	}
-	public void InvokeRepeating(string methodName, float time, float repeatRate) {}
+	public void InvokeRepeating(string methodName, float time, float repeatRate) {
+		invoke = now => {
+			for (; time <= now; time += repeatRate) GetType().GetMethod(methodName).Invoke(this, null);
+		};
+	}
 }
