@@ -15,8 +15,7 @@ public partial class Shoot : MonoBehaviour {
 		if(Input.GetButtonDown("Fire1"))
 		{
 			shootaudio.audio.Play();
-			Transform newBullet = null;
-			newBullet = (Transform)Instantiate(projectile, transform.position, transform.rotation);
+			Transform newBullet = Instantiate(projectile, transform.position, transform.rotation);
 			// Force uses the spawned bullet's own forward, copied from the shooter's rotation.
 			newBullet.rigidbody.AddForce(newBullet.transform.forward * shootForce);
 		}
