@@ -9,8 +9,8 @@ public class rotate : MonoBehaviour {
 		var dir = Input.mousePosition - screenPos;
 		// Screen angle from the object to the pointer, counterclockwise from +y.
 		var angle = Mathf.Atan2(dir.y, dir.x) * Mathf.Rad2Deg - 90;
-        	// Turning about the down axis maps that screen angle onto the ground plane.
-        	transform.rotation = Quaternion.AngleAxis(angle, Vector3.down);
+		// Turning about the down axis maps that screen angle onto the ground plane.
+		transform.rotation = Quaternion.AngleAxis(angle, Vector3.down);
 	}
 	public virtual void Main () {}
 }
